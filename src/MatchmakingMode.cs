@@ -1,0 +1,20 @@
+/// <summary>
+/// Options for matchmaking rules for joinRandom. Used in PhotonNetwork.JoinRandomRoom().
+/// </summary>
+public enum MatchmakingMode : byte
+{
+    /// <summary>
+    /// Fills up rooms (oldest first) to get players together as fast as possible. Default.
+    /// </summary>
+    FillRoom,
+
+    /// <summary>
+    /// Distributes players across available rooms sequentially but takes filter into account. Without filter, rooms get players evenly distributed.
+    /// </summary>
+    SerialMatching,
+
+    /// <summary>
+    /// Joins a (fully) random room. Expected MaxPlayers parameter of available rooms is ignored.
+    /// </summary>
+    RandomMatching,
+}
