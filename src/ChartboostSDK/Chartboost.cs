@@ -1,5 +1,4 @@
 using UnityEngine;
-using ChartboostSDK;
 
 namespace ChartboostSDK {
 	/// <summary>
